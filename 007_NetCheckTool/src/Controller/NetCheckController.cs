@@ -110,7 +110,7 @@ namespace NetCheckTool.Controller
                         PingInterface pingInterface = new PingInterface();
                         pingInterface.middleDelegate = PingMiddleDelegateCallback;
                         pingInterface.endDelegate = PingEndDelegateCallback;
-                        pingInterface.DoSomething("ping " + host, 5);
+                        pingInterface.DoSomething(host, 5);
                         // Blocks until PingEndDelegateCallback sets autoReset. If the ping never
                         // signals its end, this task never finishes and textEndDelegate is never
                         // called.

@@ -105,7 +105,7 @@ namespace NetCheckTool.Controller
                 // %V is replaced with the version, then the subject is split on %S. The last piece
                 // is used as a DateTime format for the current time, not as text. For example,
                 // "Report %V %Syyyy" becomes "Report 1.2 " followed by the year. With no %S, the
-                // single piece is still replaced by the empty tm, so the subject ends up empty.
+                // single piece is kept as text.
                 string[] subjectArr = ConfigJson.instance().con.mailInfo.subject.Replace("%V", ConfigJson.instance().con.version).Split(new string[] { "%S" }, StringSplitOptions.RemoveEmptyEntries);
                 string tm = "";
                 if (subjectArr.Length > 1)
@@ -114,7 +114,7 @@ namespace NetCheckTool.Controller
                 }
                 for (int i = 0; i < subjectArr.Length; ++i)
                 {
-                    if (i == subjectArr.Length - 1)
+                    if (i == subjectArr.Length - 1 && subjectArr.Length > 1)
                     {
                         mail.subject += tm;
                         break;
