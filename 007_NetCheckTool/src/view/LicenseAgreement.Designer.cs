@@ -42,6 +42,7 @@ namespace NetCheckTool.view
             this.textBoxRule.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.textBoxRule.Size = new System.Drawing.Size(560, 380);
             this.textBoxRule.TabIndex = 0;
+            this.textBoxRule.TabStop = false;
             // 
             // buttonAgree
             // 
