@@ -71,6 +71,7 @@ namespace FunctionConfig
                     // The caller's reference is replaced wholesale by the parsed object, so any
                     // values set on it beforehand are lost.
                     info = JsonConvert.DeserializeObject<ConfigInfo>(fileContent);
+                    ans = true;
                 }
             }
             catch (Exception ex)

@@ -35,7 +35,7 @@ namespace NetCheckTool.Tests
         public void ConfigInterfaceFillsConfigInfoAndKeepsItWhenTheFileIsMissing()
         {
             ConfigInfo info = new ConfigInfo();
-            new ConfigInterface().DoSomething(ref info);
+            Assert.True(new ConfigInterface().DoSomething(ref info));
             Assert.Equal(new[] { "HU2", "HU3", "HU4", "BL" }, info.MachineType);
             Assert.True(info.HU3.ipconfig);
             Assert.Equal(new[] { "127.0.0.1" }, info.HU3.ping);
@@ -45,7 +45,7 @@ namespace NetCheckTool.Tests
 
             ConfigInfo kept = new ConfigInfo();
             ConfigInfo before = kept;
-            new ConfigInterface { filePath = "missing.json" }.DoSomething(ref kept);
+            Assert.False(new ConfigInterface { filePath = "missing.json" }.DoSomething(ref kept));
             Assert.Same(before, kept);
         }
 
