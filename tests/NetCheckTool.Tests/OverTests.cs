@@ -178,6 +178,14 @@ namespace NetCheckTool.Tests
             {
                 StartServer(2528, "");
                 Assert.Contains("Subject: NetCheck " + ConfigJson.instance().con.version, ReceivedMail());
+
+                // A subject whose time format is bad fails at once, through the delegate.
+                ConfigJson.instance().con.mailInfo.subject = "NetCheck %S%";
+                string badFormat = null;
+                OverController controller = new OverController();
+                controller.sendMailDelegate = (b, err) => badFormat = b ? null : err;
+                Assert.False(controller.SendMail());
+                Assert.False(string.IsNullOrEmpty(badFormat));
             }
             finally
             {

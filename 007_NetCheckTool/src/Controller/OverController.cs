@@ -87,8 +87,8 @@ namespace NetCheckTool.Controller
 
         public bool SendMail()
         {
-            // Returns false only when mailing is turned off. Once the send starts, it returns true
-            // even if building or sending throws, and those exceptions are dropped.
+            // Returns false when mailing is turned off, or when building the mail or writing the
+            // report fails; those failures reach sendMailDelegate, as send errors do.
             if (!ViewManager.Ins().FrmManiMan.netCardMan.email.bSendMail)
             {
                 return false;
@@ -127,16 +127,22 @@ namespace NetCheckTool.Controller
                 mail.body += ViewManager.Ins().FrmManiMan.netCardMan.email.userNo + Environment.NewLine;
 
                 // The report file is written first and then attached by the same name. If writing
-                // fails, the send still goes ahead with whatever file already exists.
-                SaveInfoToFile(StaticString.appendixName);
+                // fails, the mail is not sent.
+                if (!SaveInfoToFile(StaticString.appendixName))
+                {
+                    EndDelegateCallback(false, ResourceCulture.GetString("SaveFileFail"));
+                    return false;
+                }
 
                 mail.appendix.Add(StaticString.appendixName);
 
 
                 smtpInterface.DoSomething(mail);
             }
-            catch
+            catch (Exception ex)
             {
+                EndDelegateCallback(false, ex.Message);
+                return false;
             }
             return true;
         }
@@ -192,9 +198,9 @@ namespace NetCheckTool.Controller
             //member ship check
             if (ViewManager.Ins().FrmManiMan.computerSearchMan.arrReslut != null)
             {
-                // This section is always labelled Success whenever the list exists, even when it
-                // is empty, unlike the summary row, which needs at least one entry.
-                string tmpResult = ResourceCulture.GetString("Success");
+                // As in the summary row, success needs at least one computer.
+                string tmpResult = ViewManager.Ins().FrmManiMan.computerSearchMan.arrReslut.Count > 0
+                    ? ResourceCulture.GetString("Success") : ResourceCulture.GetString("Fail");
                 info += string.Format(ResourceCulture.GetString("EmailMachineCheckResult"), tmpResult) + "\r\n\r\n";
                 foreach (string[] arr in ViewManager.Ins().FrmManiMan.computerSearchMan.arrReslut)
                 {
