@@ -59,7 +59,7 @@ namespace FunctionSmtp
         }
 
         /// <summary>
-        /// This path sends only to recv; cc and bcc are not added.
+        /// Sends to recv, cc and bcc, each list joined with ';'.
         /// </summary>
         private void SmtpSsl(MailInfo info, ConfigInfo con)
         {
@@ -76,6 +76,14 @@ namespace FunctionSmtp
                 {
                     // Addresses are joined with ';', so two recipients give "a@x;b@y;".
                     mailMessage.To = mailMessage.To + item + ";";
+                }
+                foreach (string item in info.cc)
+                {
+                    mailMessage.Cc = mailMessage.Cc + item + ";";
+                }
+                foreach (string item in info.bcc)
+                {
+                    mailMessage.Bcc = mailMessage.Bcc + item + ";";
                 }
 
                 mailMessage.Subject = info.subject;
@@ -138,9 +146,9 @@ namespace FunctionSmtp
         }
 
         /// <summary>
-        /// Builds the source path and the zip path; the zip name keeps only the text before the
-        /// first dot, so "dir.v2/a.txt" gives "dir.zip" and "a.txt" and "a.doc" both give "a.zip",
-        /// the later one overwriting the earlier.
+        /// Builds the source path and the zip path; the zip name drops the file's extension, so
+        /// "dir.v2/a.txt" gives "dir.v2/a.zip", and "a.txt" and "a.doc" both give "a.zip", the
+        /// later one overwriting the earlier.
         /// </summary>
         private static void NewMethod(string item, out string sfile, out string sfileZip)
         {
@@ -149,7 +157,7 @@ namespace FunctionSmtp
             string zipName = item;
             if (zipName.Contains("."))
             {
-                zipName = zipName.Split('.')[0];
+                zipName = Path.ChangeExtension(zipName, null);
             }
             sfileZip = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, zipName + ".zip");
         }
@@ -159,10 +167,9 @@ namespace FunctionSmtp
         /// </summary>
         private void Smtp(MailInfo info, ConfigInfo con)
         {
+            MailMessage mailMessage = new MailMessage();
             try
             {
-                MailMessage mailMessage = new MailMessage();
-
                 //收件人  
                 foreach (string item in info.recv)
                 {
@@ -198,7 +205,7 @@ namespace FunctionSmtp
                         string sfileZip = item;
                         if (sfileZip.Contains("."))
                         {
-                            sfileZip = sfileZip.Split('.')[0];
+                            sfileZip = Path.ChangeExtension(sfileZip, null);
                         }
                         sfileZip = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, sfileZip + ".zip");
 
@@ -254,6 +261,7 @@ namespace FunctionSmtp
             }
             catch(Exception ex)
             {
+                mailMessage.Attachments.Dispose();
                 endDelegate(false, ex.Message);
             }
         }

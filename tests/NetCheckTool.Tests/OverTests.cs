@@ -7,6 +7,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
+using FunctionSmtp;
 using ICSharpCode.SharpZipLib.Zip;
 using NetCheckTool.Controller;
 using NetCheckTool.Manager;
@@ -167,6 +168,19 @@ namespace NetCheckTool.Tests
             string mail = ReceivedMail();
             Assert.Contains("support@localhost", mail);
             Assert.Contains("NetCheckResult.txt", mail);
+
+            // cc and bcc are sent on this route too.
+            MailInfo info = new MailInfo();
+            info.recv.Add("to@localhost");
+            info.cc.Add("cc@localhost");
+            info.bcc.Add("bcc@localhost");
+            bool bSuccess = false;
+            ManualResetEvent done = new ManualResetEvent(false);
+            new SmtpInterface { endDelegate = (b, err) => { bSuccess = b; done.Set(); return 0; } }.DoSomething(info);
+            Assert.True(done.WaitOne(30000));
+            Assert.True(bSuccess);
+            string copy = Directory.GetFiles(Path.Combine(mailDir, "new")).Select(File.ReadAllText).Single(m => m.Contains("to@localhost"));
+            Assert.Contains("cc@localhost, bcc@localhost", Regex.Match(copy, @"^X-RcptTo: .*$", RegexOptions.Multiline).Value);
         }
 
         [Fact]
