@@ -62,6 +62,7 @@ namespace FunctionPing
                     // reported.
                     if(middleDelegate!= null && endDelegate != null)
                     {
+                        Process p = new Process();
                         try
                         {
                             midSuccessCount = 0;
@@ -77,7 +78,6 @@ namespace FunctionPing
                                 throw new ArgumentException("address");
                             }
 
-                            Process p = new Process();
                             p.StartInfo.FileName = "cmd.exe";
                             p.StartInfo.UseShellExecute = false;    //是否使用操作系统shell启动
                             p.StartInfo.RedirectStandardError = true;
@@ -121,6 +121,7 @@ namespace FunctionPing
                         {
                             // Any failure, including a rejected address, reports an empty address
                             // and false.
+                            p.Close();
                             endDelegate.Invoke("",count,false);//失败
                         }
                     }

@@ -44,12 +44,12 @@ namespace FunctionTracert
                 //必须赋值中间回調代表与结束回调
                 if (middleDelegate != null && endDelegate != null)
                 {
+                    // 新建命令行进程
+                    Process p = new Process();
                     try
                     {
                         //把调用网段赋值给 mid_address
                         mid_address = address;
-                        // 新建命令行进程
-                        Process p = new Process();
                         p.StartInfo.FileName = "cmd.exe";
                         p.StartInfo.UseShellExecute = false;    //是否使用操作系统shell启动
                         p.StartInfo.RedirectStandardError = true;
@@ -83,6 +83,7 @@ namespace FunctionTracert
                     }
                     catch
                     {
+                        p.Close();
                         endDelegate.Invoke("", false);
                     }
                 }
@@ -97,7 +98,7 @@ namespace FunctionTracert
         /// <param name="str"></param>
         public void Getstr(string str)
         {
-            if (str.Contains("跟踪完成") || str.Contains("トレースを完了しました"))
+            if (str.Contains("跟踪完成") || str.Contains("トレースを完了しました") || str.Contains("Trace complete"))
             {
                 log_end = true;
             }

@@ -91,6 +91,11 @@ namespace NetCheckTool.Tests
             tracert.DoSomething("tracert 127.0.0.1");
             Assert.True(done.WaitOne(60000));
             Assert.True(result);
+
+            // Windows in English ends a trace with "Trace complete."
+            TracertInterface english = new TracertInterface();
+            english.Getstr("Trace complete.");
+            Assert.True(english.log_end);
         }
 
         static ConfigInfo.TelnetItem Item(string name, string type, int port)
