@@ -27,13 +27,14 @@ namespace FunctionTelnet
                             //创建网络节点对象包含ip和port
                             IPEndPoint point = new IPEndPoint(System.Net.Dns.GetHostAddresses(address)[0], port);
                             //创建Scoket对象
-                            Socket clientSocket = new Socket(point.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
-
-                            clientSocket.Connect(point);
-                            clientSocket.Close();
+                            using (Socket clientSocket = new Socket(point.AddressFamily, SocketType.Stream, ProtocolType.Tcp))
+                            {
+                                clientSocket.Connect(point);
+                                clientSocket.Close();
+                            }
                             endDelegate(address, port, type, true, info);
                         }
-                        catch (SocketException e)
+                        catch (System.Exception e)
                         {
                             e.ToString();
                             endDelegate(address, port, type, false, info);
@@ -48,20 +49,21 @@ namespace FunctionTelnet
 
                             // Only the first address DNS returns is tried.
                             IPEndPoint RemoteEp = new IPEndPoint(System.Net.Dns.GetHostAddresses(address)[0], port);
-                            Socket sender = new Socket(RemoteEp.AddressFamily, SocketType.Dgram, ProtocolType.Udp);
-
-                            // Connect on UDP sends nothing. It fixes the peer so Send and Receive
-                            // need no address, and datagrams from other endpoints are filtered
-                            // out.
-                            sender.Connect(RemoteEp);
-                            // Set before Receive, so a silent peer raises an exception after 3000
-                            // ms and is reported as false.
-                            sender.ReceiveTimeout = 3000;
-                            sender.Send(packet);
-                            // The reply overwrites the request buffer, and its content is never
-                            // checked: any datagram counts as success.
-                            sender.Receive(packet);
-                            sender.Close();
+                            using (Socket sender = new Socket(RemoteEp.AddressFamily, SocketType.Dgram, ProtocolType.Udp))
+                            {
+                                // Connect on UDP sends nothing. It fixes the peer so Send and Receive
+                                // need no address, and datagrams from other endpoints are filtered
+                                // out.
+                                sender.Connect(RemoteEp);
+                                // Set before Receive, so a silent peer raises an exception after 3000
+                                // ms and is reported as false.
+                                sender.ReceiveTimeout = 3000;
+                                sender.Send(packet);
+                                // The reply overwrites the request buffer, and its content is never
+                                // checked: any datagram counts as success.
+                                sender.Receive(packet);
+                                sender.Close();
+                            }
                             endDelegate(address, port, type, true, info);
                         }
                         catch
