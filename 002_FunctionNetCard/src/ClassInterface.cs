@@ -79,7 +79,10 @@ namespace FunctionNetCard
                         if (string.Compare(DHCPEnable, "true", true) == 0)
                             info.DHCP = true;
                     }
+                    mo.Dispose();
                 }
+                queryCollection.Dispose();
+                query.Dispose();
                 netCardInfoList.Add(info);
             }
             return netCardInfoList.ToArray();
@@ -119,7 +122,11 @@ namespace FunctionNetCard
                 p.StandardInput.WriteLine("exit");
                 // Any text here is treated as netsh output, which counts as failure.
                 if (p.StandardOutput.ReadLine() != "")
+                {
+                    p.WaitForExit();
+                    p.Close();
                     return false;
+                }
                 p.StandardInput.AutoFlush = true;
                 p.WaitForExit();
                 p.Close();
@@ -144,7 +151,11 @@ namespace FunctionNetCard
                 p.StandardOutput.ReadLine();
                 p.StandardInput.WriteLine("exit");
                 if (p.StandardOutput.ReadLine() != "")
+                {
+                    p.WaitForExit();
+                    p.Close();
                     return false;
+                }
                 p.StandardInput.AutoFlush = true;
                 p.WaitForExit();
                 p.Close();

@@ -9,6 +9,7 @@ using System.Net.NetworkInformation;
 
 namespace System.Management
 {
+    // Dispose releases nothing here: the stand-in holds only managed objects.
     public class ManagementObject
     {
         readonly Dictionary<string, object> properties = new Dictionary<string, object>();
@@ -17,6 +18,10 @@ namespace System.Management
         {
             get { return properties[propertyName]; }
             internal set { properties[propertyName] = value; }
+        }
+
+        public void Dispose()
+        {
         }
     }
 
@@ -28,11 +33,19 @@ namespace System.Management
         {
             return objects.GetEnumerator();
         }
+
+        public void Dispose()
+        {
+        }
     }
 
     public class ManagementObjectSearcher
     {
         public ManagementObjectSearcher(string queryString)
+        {
+        }
+
+        public void Dispose()
         {
         }
 
