@@ -200,14 +200,8 @@ namespace FunctionSmtp
                     }
                     else
                     {
-                        // 防止后缀后面还有文件
-                        string sfile = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, item);
-                        string sfileZip = item;
-                        if (sfileZip.Contains("."))
-                        {
-                            sfileZip = Path.ChangeExtension(sfileZip, null);
-                        }
-                        sfileZip = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, sfileZip + ".zip");
+                        string sfile, sfileZip;
+                        NewMethod(item, out sfile, out sfileZip);
 
                         // 加密压缩
                         this.CreateZipFile(sfile, sfileZip, con.mailInfo.zippass);
