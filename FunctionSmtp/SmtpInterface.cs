@@ -122,7 +122,7 @@ namespace FunctionSmtp
                     else // 需要压缩文件
                     {
                         string sfile, sfileZip;
-                        NewMethod(item, out sfile, out sfileZip);
+                        GetZipPaths(item, out sfile, out sfileZip);
 
                         // 加密压缩
                         this.CreateZipFile(sfile, sfileZip, con.mailInfo.zippass);
@@ -150,7 +150,7 @@ namespace FunctionSmtp
         /// "dir.v2/a.txt" gives "dir.v2/a.zip", and "a.txt" and "a.doc" both give "a.zip", the
         /// later one overwriting the earlier.
         /// </summary>
-        private static void NewMethod(string item, out string sfile, out string sfileZip)
+        private static void GetZipPaths(string item, out string sfile, out string sfileZip)
         {
             // 防止后缀后面还有文件
             sfile = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, item);
@@ -201,7 +201,7 @@ namespace FunctionSmtp
                     else
                     {
                         string sfile, sfileZip;
-                        NewMethod(item, out sfile, out sfileZip);
+                        GetZipPaths(item, out sfile, out sfileZip);
 
                         // 加密压缩
                         this.CreateZipFile(sfile, sfileZip, con.mailInfo.zippass);
