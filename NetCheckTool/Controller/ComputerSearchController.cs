@@ -25,9 +25,9 @@ namespace NetCheckTool.Controller
                 return false;
             }
 
-            string strReslut = new CmdInterface().DoSomething("arp -a");
-            string[] temp = strReslut.Split(new []{"\r\n"},StringSplitOptions.RemoveEmptyEntries);
-            foreach (var item in temp)
+            string strResult = new CmdInterface().DoSomething("arp -a");
+            string[] lines = strResult.Split(new []{"\r\n"},StringSplitOptions.RemoveEmptyEntries);
+            foreach (var item in lines)
             {
                 // Skips the lines that match these markers, so only entry rows reach the table.
                 if (item.Contains(StaticString.lineThred) || item.Contains(StaticString.RealCard))
@@ -37,8 +37,8 @@ namespace NetCheckTool.Controller
 
                 // Several spaces in a row count as one, so each kept line yields its columns with
                 // no empty cells.
-                string[] titem = item.Split(new []{" "}, StringSplitOptions.RemoveEmptyEntries);
-                uiData.Add(titem);
+                string[] columns = item.Split(new []{" "}, StringSplitOptions.RemoveEmptyEntries);
+                uiData.Add(columns);
             }
 
             return true;
@@ -49,7 +49,7 @@ namespace NetCheckTool.Controller
         ///         
         public bool SaveData(List<string[]> searchResult)
         {
-            ViewManager.Ins().FrmManiMan.computerSearchMan.arrReslut = searchResult;
+            ViewManager.Ins().FrmManiMan.computerSearchMan.arrResult = searchResult;
             return true;
         }
     }

@@ -77,7 +77,7 @@ namespace NetCheckTool.Controller
             if (bSelectMember)
             {
                 // The computer search counts as a success only if at least one computer was found.
-                computerData[2] = (ViewManager.Ins().FrmManiMan.computerSearchMan.arrReslut.Count>0
+                computerData[2] = (ViewManager.Ins().FrmManiMan.computerSearchMan.arrResult.Count>0
                     ? ResourceCulture.GetString("Success") : ResourceCulture.GetString("Fail"));
             }
             uiData.Add(computerData);
@@ -196,13 +196,13 @@ namespace NetCheckTool.Controller
             }
             info += "\r\n";
             //member ship check
-            if (ViewManager.Ins().FrmManiMan.computerSearchMan.arrReslut != null)
+            if (ViewManager.Ins().FrmManiMan.computerSearchMan.arrResult != null)
             {
                 // As in the summary row, success needs at least one computer.
-                string tmpResult = ViewManager.Ins().FrmManiMan.computerSearchMan.arrReslut.Count > 0
+                string tmpResult = ViewManager.Ins().FrmManiMan.computerSearchMan.arrResult.Count > 0
                     ? ResourceCulture.GetString("Success") : ResourceCulture.GetString("Fail");
                 info += string.Format(ResourceCulture.GetString("EmailMachineCheckResult"), tmpResult) + "\r\n\r\n";
-                foreach (string[] arr in ViewManager.Ins().FrmManiMan.computerSearchMan.arrReslut)
+                foreach (string[] arr in ViewManager.Ins().FrmManiMan.computerSearchMan.arrResult)
                 {
                     foreach (string str in arr)
                     {

@@ -8,6 +8,6 @@ namespace NetCheckTool.Manager
     /// </summary>
     class ComputerSearchMan
     {
-        public List<string[]> arrReslut;
+        public List<string[]> arrResult;
     }
 }

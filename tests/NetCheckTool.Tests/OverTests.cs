@@ -35,7 +35,7 @@ namespace NetCheckTool.Tests
             man.netCheckMan.bTracert = true;
             man.netCheckMan.netCheck = "64 bytes from 127.0.0.1: TTL=64\r\n";
             man.netCheckMan.telnetResult = new List<string[]> { new[] { "SMTP", "127.0.0.1", "2525", "TCP", "Fail" } };
-            man.computerSearchMan.arrReslut = new List<string[]> { new[] { "192.0.2.1", "02-fc-00-00-00-05", "dynamic" } };
+            man.computerSearchMan.arrResult = new List<string[]> { new[] { "192.0.2.1", "02-fc-00-00-00-05", "dynamic" } };
         }
 
         public void Dispose()
@@ -220,7 +220,7 @@ namespace NetCheckTool.Tests
         {
             new OverController().DoAgain();
             FrmManiMan man = ViewManager.Ins().FrmManiMan;
-            Assert.Null(man.computerSearchMan.arrReslut);
+            Assert.Null(man.computerSearchMan.arrResult);
             Assert.Null(man.netCheckMan.telnetResult);
             Assert.Equal("", man.netCheckMan.netCheck);
             Assert.Equal("", man.netCardMan.email.username);
