@@ -45,7 +45,7 @@ namespace FunctionTelnet
                         try
                         {
                             byte[] packet = new byte[48];
-                            packet[0] = (byte)0x0B;
+                            packet[0] = 0x0B;
 
                             // Only the first address DNS returns is tried.
                             IPEndPoint RemoteEp = new IPEndPoint(System.Net.Dns.GetHostAddresses(address)[0], port);

@@ -23,8 +23,7 @@ namespace NetCheckTool.Controller
             {
                 using (StreamReader sr = new StreamReader(StaticString.ruleName))
                 {
-                    string ss = sr.ReadToEnd();
-                    info = ss;
+                    info = sr.ReadToEnd();
                     re = true;
                 }
             }

@@ -162,10 +162,9 @@ namespace NetCheckTool.Controller
                         telnetInterface.DoSomething(info.Host, info.port, type,info.name);
                     }
 
-                    WaitHandle[] waitHandles = arrAutoReset;
                     // WaitAll on STA threads and on more than 64 handles throws, so this only
                     // works on a task thread and with at most 64 telnet items.
-                    WaitHandle.WaitAll(waitHandles);
+                    WaitHandle.WaitAll(arrAutoReset);
 
                     // Port success needs every telnet item to succeed and dhcpSuccess to be 1 or
                     // 2.
